@@ -1,6 +1,6 @@
+using PELVANIA.Model;
 namespace PELVANIA.DAL
 {
-	using PELVANIA.Model;
 	using Maticsoft.DBUtility;
 	public class Dictionary
 	{
